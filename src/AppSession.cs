@@ -67,26 +67,26 @@ namespace Obsalin
         {
             this.Code = code;
             this.Name = name;
-            this.LastProcess = ("");
-            this.SearchKeyword = ("");
-            this.Category = ("");
-            this.TargetLimit = (10);
-            this.IsDebug = (false);
-            this.IsLoadImage = (false);
-            this.Page = (1);
-            this.ScrollKe = (1);
-            this.IsProcessing = (false);
-            this.IsStopScroll = (false);
-            this.Cfg = (cfg);
-            this.Targets = (new List<LeadTarget>());
-            this.Results = (new List<Lead>());
-            this.Logs = (new List<Log>());
-            this.ListIds = (new List<string>());
-            this.ListIdsStr = (new List<string>());
-            this.JmlInsert = (0);
-            this.JmlUpdate = (0);
-            this.JmlIgnored = (0);
-            this.LastUpdate = (DateTime.UtcNow);
+            this.LastProcess = "";
+            this.SearchKeyword = "";
+            this.Category = "";
+            this.TargetLimit = 10;
+            this.IsDebug = false;
+            this.IsLoadImage = false;
+            this.Page = 1;
+            this.ScrollKe = 1;
+            this.IsProcessing = false;
+            this.IsStopScroll = false;
+            this.Cfg = cfg;
+            this.Targets = new List<LeadTarget>();
+            this.Results = new List<Lead>();
+            this.Logs = new List<Log>();
+            this.ListIds = new List<string>();
+            this.ListIdsStr = new List<string>();
+            this.JmlInsert = 0;
+            this.JmlUpdate = 0;
+            this.JmlIgnored = 0;
+            this.LastUpdate = DateTime.UtcNow;
         }
 
         /// <summary>
