@@ -60,5 +60,13 @@ namespace Obsalin.Tests
             Assert.Throws<JsonReaderException>(
                 () => JsonConvert.DeserializeObject<OlxUser>(@"{""data"":{""id"":2147483648}}"));
         }
+
+        [Fact]
+        public void StaticMembersReturnTheirLiterals()
+        {
+            Assert.Equal("o92bae1aa317e97b06e3c2005a363027", OlxUserData.a540f3c21f962c018978e8db752eb854());
+            Assert.Equal("k1d588ak36ce9c7ak48667c7a9d5a49a", OlxUserImages.kfk2799d9kefde1860e11fkc613e1c9e());
+            Assert.Equal("ka16bc58b8k47fdc07ad7ab9kbbe06dd", OlxShowroomAddress.ff4f71efb703175daf4aa7f1b2fb1b75());
+        }
     }
 }
